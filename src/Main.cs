@@ -74,9 +74,9 @@ namespace CID_Setup
                 // Ports are sorted by name string, so COM10 comes before COM2.
                 PLIST.Sort();
                 comboBox1.Items.AddRange(PLIST.ToArray());
-                // With no ports this line throws. The empty catch below then skips restoring the
-                // saved COMPORT, and the combo box stays empty.
-                comboBox1.SelectedIndex = 0;
+                // With no ports there is nothing to select, and the saved COMPORT is still restored.
+                if (comboBox1.Items.Count > 0)
+                    comboBox1.SelectedIndex = 0;
                 Settings1 appset = new Settings1();
                 comboBox1.Text = appset.COMPORT;
 
@@ -391,12 +391,11 @@ namespace CID_Setup
         /// </summary>
         private void Takesetting(string Sr)
         {
-            // A '~' at index 0 is not accepted (LC > 0), and the three characters after the last
-            // '~' are taken as the format code. An unknown code leaves the format buttons
-            // unchanged.
+            // The three characters after the last '~' are taken as the format code. An unknown
+            // code leaves the format buttons unchanged.
             int LC = Sr.LastIndexOf("~");
             string Ts;
-            if (LC > 0)
+            if (LC != -1)
             {
                 Ts = Sr.Substring(LC + 1, 3);
                 switch (Ts)
