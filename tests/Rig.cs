@@ -75,14 +75,9 @@ namespace CID_Setup.Tests
             return (ApplicationSettingsBase)Activator.CreateInstance(typeof(Main).Assembly.GetType("CID_Setup.Settings1"));
         }
 
-        public static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         public T Get<T>(string name) where T : Control
         {
-            return Find<T>(Main, name);
+            return (T)Main.Controls.Find(name, true).Single();
         }
 
         public void Click(string button)
