@@ -1183,8 +1183,7 @@ namespace CID_Setup
             }
             PLIST.Sort();
             comboBox1.Items.AddRange(PLIST.ToArray());
-            // Unlike Main_Load, this guards the empty case, so an empty port list just leaves the
-            // box empty.
+            // This guards the empty case, so an empty port list just leaves the box empty.
             if (comboBox1.Items.Count > 0)
                 comboBox1.SelectedIndex = 0;
 
