@@ -35,7 +35,7 @@ namespace CID_Setup
         /// A nonzero value makes serialPort1_DataReceived treat incoming data as a settings reply.
         /// It is set only during the #GET exchange in buttonconnect_Click.
         /// </summary>
-        private int ydo = 0;
+        private volatile int ydo = 0;
         public Main()
         {
             InitializeComponent();
@@ -356,12 +356,14 @@ namespace CID_Setup
                 string indata;
                 // ydo is set only by buttonconnect_Click around the #GET request. Reading by line
                 // keeps the settings record in one piece, so Takesetting never sees a partial
-                // record.
-                if (ydo != 0)
+                // record. ydo is read once, so a line read as settings is parsed as settings even
+                // if ydo is cleared while ReadLine waits.
+                int yd = ydo;
+                if (yd != 0)
                     indata = serialPort1.ReadLine();
                 else
                     indata = serialPort1.ReadExisting();
-                if (ydo != 0)
+                if (yd != 0)
                 {
                     TtakeS tkS = new TtakeS(this.Takesetting);
                     this.BeginInvoke(tkS, indata);
