@@ -64,12 +64,10 @@ namespace CID_Setup
             {
                 List<string> PLIST = new List<string>();
                 comboBox1.Items.Clear();
-                string tempp;
                 string[] ports = SerialPort.GetPortNames();
                 foreach (string port in ports)
                 {
-                    tempp = port;
-                    PLIST.Add(tempp);
+                    PLIST.Add(port);
                 }
                 // Ports are sorted by name string, so COM10 comes before COM2.
                 PLIST.Sort();
@@ -365,13 +363,11 @@ namespace CID_Setup
                     indata = serialPort1.ReadExisting();
                 if (yd != 0)
                 {
-                    TtakeS tkS = new TtakeS(this.Takesetting);
-                    this.BeginInvoke(tkS, indata);
+                    this.BeginInvoke(new TtakeS(this.Takesetting), indata);
                 }
                 else
                 {
-                    setTextdeleg si_ds = new setTextdeleg(this.si_dreceived);
-                    this.BeginInvoke(si_ds, indata);
+                    this.BeginInvoke(new setTextdeleg(this.si_dreceived), indata);
                 }
                 indata = null;
 
@@ -403,52 +399,36 @@ namespace CID_Setup
                 switch (Ts)
                 {
                     case "PHO":
-                        setTextdeleg si_ds = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds, "\r\nFormat: HOLOO.");
-                        ButtonColor Mysbuttonco = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: HOLOO.");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
                     case "PHE":
-                        setTextdeleg si_ds2 = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds2, "\r\nFormat: DEFAULT.");
-                        ButtonColor Mysbuttonco2 = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco2, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: DEFAULT.");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
                     case "PSE":
-                        setTextdeleg si_ds3 = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds3, "\r\nFormat: C.P.E.D.S.");
-                        ButtonColor Mysbuttonco3 = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco3, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: C.P.E.D.S.");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
                     case "PMO":
-                        setTextdeleg si_ds4 = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds4, "\r\nFormat: CID Monitor.");
-                        ButtonColor Mysbuttonco4 = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco4, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: CID Monitor.");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
                     case "P03":
-                        setTextdeleg si_ds5 = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds5, "\r\nFormat: 3");
-                        ButtonColor Mysbuttonco5 = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco5, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: 3");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
                     case "PAL":
-                        setTextdeleg si_ds6 = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds6, "\r\nFormat: OLD.");
-                        ButtonColor Mysbuttonco6 = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco6, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: OLD.");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
                     case "PSF":
-                        setTextdeleg si_ds7 = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds7, "\r\nFormat: Saffron.");
-                        ButtonColor Mysbuttonco7 = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco7, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: Saffron.");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
                     case "PBA":
-                        setTextdeleg si_ds8 = new setTextdeleg(this.si_dreceived);
-                        this.BeginInvoke(si_ds8, "\r\nFormat: Banic.");
-                        ButtonColor Mysbuttonco8 = new ButtonColor(this.BColor);
-                        this.BeginInvoke(Mysbuttonco8, Ts);
+                        this.BeginInvoke(new setTextdeleg(this.si_dreceived), "\r\nFormat: Banic.");
+                        this.BeginInvoke(new ButtonColor(this.BColor), Ts);
                         break;
 
                 }
@@ -466,8 +446,7 @@ namespace CID_Setup
                 if (Sr.Length > LS)
                     Sr = Sr.Substring(LS, Sr.Length - LS);
                 Ts = Sr.Substring(0, 2);
-                Setbuttons Mysbutton = new Setbuttons(this.SETBUTTONS);
-                this.BeginInvoke(Mysbutton, Ts);
+                this.BeginInvoke(new Setbuttons(this.SETBUTTONS), Ts);
             }
 
             LS = Sr.IndexOf(",");
@@ -477,8 +456,7 @@ namespace CID_Setup
                 if (Sr.Length > LS)
                     Sr = Sr.Substring(LS, Sr.Length - LS);
                 Ts = Sr.Substring(0, 2);
-                ShowNum Mnum = new ShowNum(this.SETSHOWN);
-                this.BeginInvoke(Mnum, Ts);
+                this.BeginInvoke(new ShowNum(this.SETSHOWN), Ts);
             }
             LS = Sr.IndexOf(",");
             if (LS > 0)
@@ -489,8 +467,7 @@ namespace CID_Setup
                 // The minimum-length field is one character wide, unlike its neighbours, so the
                 // next comma is found one place earlier.
                 Ts = Sr.Substring(0, 1);
-                MinNum Mnuml = new MinNum(this.MINNUM);
-                this.BeginInvoke(Mnuml, Ts);
+                this.BeginInvoke(new MinNum(this.MINNUM), Ts);
             }
             LS = Sr.IndexOf(",");
             if (LS > 0)
@@ -499,8 +476,7 @@ namespace CID_Setup
                 if (Sr.Length > LS)
                     Sr = Sr.Substring(LS, Sr.Length - LS);
                 Ts = Sr.Substring(0, 2);
-                NumLength Mnuml1 = new NumLength(this.NUMLTH);
-                this.BeginInvoke(Mnuml1, Ts);
+                this.BeginInvoke(new NumLength(this.NUMLTH), Ts);
             }
             LS = Sr.IndexOf(",");
             if (LS > 0)
@@ -512,8 +488,7 @@ namespace CID_Setup
                     Sr = Sr.Substring(LS, Sr.Length - LS);
 
                 Ts = Sr.Substring(0, 2);
-                Delzero Mdel = new Delzero(this.DELZ);
-                this.BeginInvoke(Mdel, Ts);
+                this.BeginInvoke(new Delzero(this.DELZ), Ts);
 
             }
             LS = Sr.IndexOf(",");
@@ -523,8 +498,7 @@ namespace CID_Setup
                 if (Sr.Length > LS)
                     Sr = Sr.Substring(LS, Sr.Length - LS);
                 Ts = Sr.Substring(0, 2);
-                Suspend Msus = new Suspend(this.SUSP);
-                this.BeginInvoke(Msus, Ts);
+                this.BeginInvoke(new Suspend(this.SUSP), Ts);
             }
             LS = Sr.IndexOf(",");
             if (LS > 0)
@@ -535,8 +509,7 @@ namespace CID_Setup
                 // From here on the fields are three characters wide, such as "LN1", "SM1", "NLN"
                 // and "N5S".
                 Ts = Sr.Substring(0, 3);
-                Wlength Mwl = new Wlength(this.WOLNTH);
-                this.BeginInvoke(Mwl, Ts);
+                this.BeginInvoke(new Wlength(this.WOLNTH), Ts);
             }
             LS = Sr.IndexOf(",");
             if (LS > 0)
@@ -545,8 +518,7 @@ namespace CID_Setup
                 if (Sr.Length > LS)
                     Sr = Sr.Substring(LS, Sr.Length - LS);
                 Ts = Sr.Substring(0, 3);
-                Scon Mscon = new Scon(this.SMARTCON);
-                this.BeginInvoke(Mscon, Ts);
+                this.BeginInvoke(new Scon(this.SMARTCON), Ts);
             }
             LS = Sr.IndexOf(",");
             if (LS > 0)
@@ -555,8 +527,7 @@ namespace CID_Setup
                 if (Sr.Length > LS)
                     Sr = Sr.Substring(LS, Sr.Length - LS);
                 Ts = Sr.Substring(0, 3);
-                NolAct Mnolact = new NolAct(this.NOLINE);
-                this.BeginInvoke(Mnolact, Ts);
+                this.BeginInvoke(new NolAct(this.NOLINE), Ts);
             }
             LS = Sr.IndexOf(",");
             if (LS > 0)
@@ -565,8 +536,7 @@ namespace CID_Setup
                 if (Sr.Length > LS)
                     Sr = Sr.Substring(LS, Sr.Length - LS);
                 Ts = Sr.Substring(0, 3);
-                T5second Mt5s = new T5second(this.T5S);
-                this.BeginInvoke(Mt5s, Ts);
+                this.BeginInvoke(new T5second(this.T5S), Ts);
             }
             // Takesetting's own setter calls are only queued at this point, and each one sets and
             // clears dontsend itself, so clearing it here does not open a window for echoes.
@@ -1176,12 +1146,10 @@ namespace CID_Setup
         {
             List<string> PLIST = new List<string>();
             comboBox1.Items.Clear();
-            string tempp;
             string[] ports = SerialPort.GetPortNames();
             foreach (string port in ports)
             {
-                tempp = port;
-                PLIST.Add(tempp);
+                PLIST.Add(port);
             }
             PLIST.Sort();
             comboBox1.Items.AddRange(PLIST.ToArray());
