@@ -258,7 +258,7 @@ namespace CID_Setup
         private void MINNUM(string minb)
         {
             dontsend = 10;
-            comboBoxMin.Text = minb.ToString();
+            comboBoxMin.Text = minb;
             dontsend = 0;
         }
         private void NUMLTH(string nl)
@@ -552,7 +552,7 @@ namespace CID_Setup
         {
             try
             {
-                serialPort1.PortName = comboBox1.Text.ToString();
+                serialPort1.PortName = comboBox1.Text;
                 // The recording options take precedence over the speed box. checkBoxREC (1843200)
                 // wins over checkBoxRecfull (2000000), and comboBox2 is parsed only when neither
                 // is ticked. Non-numeric text makes int.Parse throw into the catch below.
@@ -563,7 +563,7 @@ namespace CID_Setup
                     if (checkBoxRecfull.Checked)
                         serialPort1.BaudRate = 2000000;
                     else
-                        serialPort1.BaudRate = int.Parse(comboBox2.Text.ToString());
+                        serialPort1.BaudRate = int.Parse(comboBox2.Text);
                 }
                 serialPort1.Open();
                 Settings1 appset = new Settings1();
@@ -995,7 +995,7 @@ namespace CID_Setup
             {
                 try
                 {
-                    string YsS = textBoxYear.Text.ToString();
+                    string YsS = textBoxYear.Text;
                     // Only the length is checked, so the unit receives "Y" followed by exactly
                     // four characters.
                     if (YsS.Length == 4)
@@ -1062,7 +1062,7 @@ namespace CID_Setup
                     if (int.TryParse(comboBoxDel.Text, out num))
                     {
                         if (num < 10)
-                            serialPort1.WriteLine("R" + comboBoxDel.Text.ToString());
+                            serialPort1.WriteLine("R" + comboBoxDel.Text);
                         else
                             MessageBox.Show(".لطفاً عدد کمتر از 10 وارد کنید");
                     }
@@ -1128,7 +1128,7 @@ namespace CID_Setup
                     // As with buttonDel, values below 10 are sent as "P" plus the text. For
                     // example, 6 sends "P6".
                     if (num < 10)
-                        serialPort1.WriteLine("P" + comboBoxMin.Text.ToString());
+                        serialPort1.WriteLine("P" + comboBoxMin.Text);
                     else
                         MessageBox.Show(".لطفاً عدد کمتر از 10 وارد کنید");
                 }
@@ -1311,7 +1311,7 @@ namespace CID_Setup
                     // and 45 becomes "V:045". An entry of 255 passes the TextChanged warning but
                     // is refused here.
                     if (num < 255)
-                        serialPort1.WriteLine("V:" + textBoxTimer.Text.ToString().PadLeft(3, '0'));
+                        serialPort1.WriteLine("V:" + textBoxTimer.Text.PadLeft(3, '0'));
                     else
                         MessageBox.Show(".لطفاً عدد کمتر از 255 وارد کنید");
                 }
