@@ -24,18 +24,18 @@ namespace CID_Setup
         private delegate void ShowNum(string shnum);
         private delegate void MinNum(string minnumb);
         private delegate void NumLength(string numbl);
-        private delegate void Delzero(string ddllzz);
-        private delegate void Suspend(string ssuuu);
+        private delegate void Delzero(string dz);
+        private delegate void Suspend(string sp);
         private delegate void TtakeS(string Tts);
-        private delegate void Wlength(string wwll);
-        private delegate void Scon(string ssmm);
+        private delegate void Wlength(string wl);
+        private delegate void Scon(string smrt);
         private delegate void NolAct(string nlact);
         private delegate void T5second(string tfive);
         /// <summary>
         /// A nonzero value makes serialPort1_DataReceived treat incoming data as a settings reply.
         /// It is set only during the #GET exchange in buttonconnect_Click.
         /// </summary>
-        private volatile int ydo = 0;
+        private volatile int readsettings = 0;
         public Main()
         {
             InitializeComponent();
@@ -342,26 +342,26 @@ namespace CID_Setup
         }
         /// <summary>
         /// Runs on the serial port's worker thread, so every control update is marshalled to the UI
-        /// thread with BeginInvoke. While ydo is nonzero a reply is read whole up to the newline
-        /// and parsed as a settings record; otherwise whatever bytes have arrived are appended to
-        /// the log as they are. Exceptions are swallowed here, so a read failure drops that chunk
-        /// without any message.
+        /// thread with BeginInvoke. While readsettings is nonzero a reply is read whole up to the
+        /// newline and parsed as a settings record; otherwise whatever bytes have arrived are
+        /// appended to the log as they are. Exceptions are swallowed here, so a read failure drops
+        /// that chunk without any message.
         /// </summary>
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             try
             {
                 string indata;
-                // ydo is set only by buttonconnect_Click around the #GET request. Reading by line
-                // keeps the settings record in one piece, so Takesetting never sees a partial
-                // record. ydo is read once, so a line read as settings is parsed as settings even
-                // if ydo is cleared while ReadLine waits.
-                int yd = ydo;
-                if (yd != 0)
+                // readsettings is set only by buttonconnect_Click around the #GET request. Reading
+                // by line keeps the settings record in one piece, so Takesetting never sees a
+                // partial record. readsettings is read once, so a line read as settings is parsed
+                // as settings even if readsettings is cleared while ReadLine waits.
+                int reading = readsettings;
+                if (reading != 0)
                     indata = serialPort1.ReadLine();
                 else
                     indata = serialPort1.ReadExisting();
-                if (yd != 0)
+                if (reading != 0)
                 {
                     this.BeginInvoke(new TtakeS(this.Takesetting), indata);
                 }
@@ -634,14 +634,15 @@ namespace CID_Setup
                 buttondis.Enabled = true;
                 buttondis.Select();
                 checkBoxRecfull.Enabled = false;
-                // ydo must be raised before #GET goes out so the reply is read as a line and
-                // parsed. The 500 ms sleep blocks the UI thread while the reply arrives. The
+                // readsettings must be raised before #GET goes out so the reply is read as a line
+                // and parsed. The 500 ms sleep blocks the UI thread while the reply arrives. The
                 // queued UI updates run only after this method returns.
-                ydo = 10;
+                readsettings = 10;
                 serialPort1.WriteLine("#GET");
                 Thread.Sleep(500);
-                // Once ydo is cleared, later traffic from the unit is shown raw in the log again.
-                ydo = 0;
+                // Once readsettings is cleared, later traffic from the unit is shown raw in the log
+                // again.
+                readsettings = 0;
                 dontsend = 0;
 
 
